@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PlaneKinect : MonoBehaviour {
+
+	public static int MODE;
+}
