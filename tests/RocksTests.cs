@@ -6,9 +6,9 @@ public class RocksTests {
 
 	[Fact]
 	public void DropsRocksInModeOneOnly() {
-		Program.Main(new[] { "0" });
+		Program.Main(["0"]);
 		Assert.Empty(Object.scene);
-		Program.Main(new[] { "1" });
+		Program.Main(["1"]);
 		Assert.Equal(50, Object.scene.Count);
 		Assert.Equal(5, Object.scene.Select(rock => rock.name).Distinct().Count());
 		Assert.All(Object.scene, rock => Assert.InRange(rock.position.Z, -0.8f, 0));
@@ -16,7 +16,7 @@ public class RocksTests {
 
 	[Fact]
 	public void SetAlphaKeepsTheColour() {
-		Material material = new Material { color = new Color { r = 1, g = 2, b = 3 } };
+		Material material = new() { color = new Color { r = 1, g = 2, b = 3 } };
 		material.SetAlpha(4);
 		Assert.Equal(new Color { r = 1, g = 2, b = 3, a = 4 }, material.color);
 	}
