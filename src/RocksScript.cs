@@ -44,7 +44,7 @@ public class RocksScript : MonoBehaviour {
 				
 				Vector3 spawnPos = transform.position + new Vector3(randomX, 0, randomZ);
 				
-				int random = Random.Range(0, 5);
+				int random = Random.Range(0, rocksPrehab.Length);
 				
 				Instantiate(rocksPrehab[random], spawnPos, Random.rotation); //generate a random rock	
 				
